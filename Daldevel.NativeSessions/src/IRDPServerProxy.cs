@@ -22,7 +22,7 @@ public interface IRDPServerProxy {
     /// <summary>
     /// Notifies the server that an error has occurred
     /// </summary>
-    /// <param name="code">A standarized disconnection error code.</param>
+    /// <param name="code">A standardized disconnection error code.</param>
     void OnErrorCodeReceived(int code);
 
     /// <summary>
@@ -58,7 +58,7 @@ public interface IRDPServerProxy {
     /// <summary>
     /// Requests the server to authenticate the user using the provided RDP credentials.
     /// </summary>
-    bool OnAuthentication(ref string username,  ref string password, ref string domain);
+    bool OnAuthentication(ref string username, ref string password, ref string domain);
 
     /// <summary>
     /// Receives a message on the named virtual channel. This is the inbound direction of
